@@ -1,0 +1,165 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Drawing;
+using System.Linq;
+using System.Windows.Forms;
+using System.Data.SqlClient;
+using System.Globalization;
+
+namespace Library_3._0
+{
+    public partial class ucProfile : UserControl
+    {
+        IUsersRepository db = new UsersRepository();
+        IBooksRepository db2 = new BooksRepository();
+        IBorrowBooksRepository db3 = new BorrowBooksRepository();
+        public ucProfile()
+        {
+            InitializeComponent();
+        }
+        public int userId { get; set;}
+
+        private void btnAllowEdit_Click(object sender, EventArgs e)
+        {
+            btnAllowEdit.ForeColor =Color.FromArgb  (246, 201, 14);
+            btnEditUserImage.Visible = txtUserName.Enabled = txtEmail.Enabled = txtNewPassword.Enabled = txtConfirmPassword.Enabled = btnDoEdit.Visible = true;
+        }
+
+        public void BindGrid()
+        {
+            if(userId != 0)
+            {
+                dgvUsers.DataSource = db.GetUserById(userId);
+                dgvBBooks.AutoGenerateColumns = false;
+                dgvBBooks.DataSource = db3.GetBBooksByUserId(userId);
+                txtUserName.Text = lblUserName.Text = dgvUsers.Rows[0].Cells[2].Value.ToString();
+                pcUserImage.ImageLocation = dgvUsers.Rows[0].Cells[5].Value.ToString();
+                txtEmail.Text = dgvUsers.Rows[0].Cells[3].Value.ToString();
+                txtNewPassword.Text = dgvUsers.Rows[0].Cells[4].Value.ToString();
+                txtConfirmPassword.Text = dgvUsers.Rows[0].Cells[4].Value.ToString();
+                lblBooksCount.Text ="تعداد : "+ dgvBBooks.Rows.Count;
+                if (int.Parse(dgvUsers.Rows[0].Cells[1].Value.ToString()) == 1)
+                    CheckSpecialAccount();
+            }
+        }
+
+        private void btnLogout_Click(object sender, EventArgs e)
+        {
+            Application.Restart();
+        }
+
+        private void btnDeleteAccount_Click(object sender, EventArgs e)
+        {
+            if (int.Parse(dgvUsers.CurrentRow.Cells[0].Value.ToString()) != 12)
+            {
+                if (MessageBox.Show("آیا از حذف حساب کاربری خود مطمعن هستید ؟", "اخطار", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
+                {
+                    if (db.DeleteUser(userId))
+                    {
+                        MessageBox.Show("حساب کاربری شما با موفقیت حذف شد", "موفق", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                        Application.Restart();
+                    }
+                    else
+                        MessageBox.Show("حذف حساب کاربری با شکست مواجه شد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+            }
+            else
+                MessageBox.Show("شما نمیتوانید حساب ادمین را حذف کنید", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+        }
+
+        private void btnSpecialButton_Click(object sender, EventArgs e)
+        {
+                if (db.UpdateUser(userId, dgvUsers.Rows[0].Cells[2].Value.ToString(), dgvUsers.Rows[0].Cells[3].Value.ToString(), dgvUsers.Rows[0].Cells[4].Value.ToString(), dgvUsers.Rows[0].Cells[5].Value.ToString(), 1))
+                    CheckSpecialAccount();
+        }
+        private void CheckSpecialAccount()
+        {
+            btnSpecialButton.Visible = false;
+            lblSpecialAccount.Location = new Point(224, 88);
+            lblSpecialAccount.Text = "تبریک !! اکنون شما عضو ویژه هستید و میتونید از امکانات اعضای ویژه لذت ببرید";
+        }
+
+        private void btnDoEdit_Click(object sender, EventArgs e)
+        {
+            if (txtUserName.Text != "" && txtEmail.Text != "" && txtNewPassword.Text != "" && txtConfirmPassword.Text != "")
+            {
+                if (txtNewPassword.Text == txtConfirmPassword.Text)
+                {
+                    if (db.UpdateUser(userId, txtUserName.Text, txtEmail.Text,txtConfirmPassword.Text, pcUserImage.ImageLocation, 0))
+                        MessageBox.Show("حساب کاربری با موفقیت ویرایش شد", "موفق", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                    else
+                        MessageBox.Show("ویرایش حساب کاربری با شکست مواجه شد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+                else
+                    MessageBox.Show("کلمه عبور با تکرار کلمه عبور یکسان نیست", "اخطار", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
+            else
+                MessageBox.Show("لطفا همه فیلدها را پر کنید","اخطار",MessageBoxButtons.OK ,MessageBoxIcon.Exclamation);
+        }
+
+        private void btnEditUserImage_Click(object sender, EventArgs e)
+        {
+            OpenFileDialog ofd = new OpenFileDialog();
+            if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+                pcUserImage.ImageLocation = ofd.FileName;
+        }
+
+        private void ucProfile_Load(object sender, EventArgs e)
+        {
+            BindGrid();
+        }
+
+        private void dgvBBooks_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.ColumnIndex == 6)
+            {
+                int bookId = int.Parse(dgvBBooks.CurrentRow.Cells[2].Value.ToString());
+                db3.DeleteBBook(int.Parse(dgvBBooks.CurrentRow.Cells[0].Value.ToString()));
+                dgvUsers.DataSource = db2.GetBookById(bookId);
+                db2.UpdateBook(bookId, int.Parse(dgvUsers.Rows[0].Cells[1].Value.ToString())+1, dgvUsers.Rows[0].Cells[3].Value.ToString(),
+                    dgvUsers.Rows[0].Cells[4].Value.ToString(), dgvUsers.Rows[0].Cells[5].Value.ToString(), dgvUsers.Rows[0].Cells[6].Value.ToString(),
+                    DateTime.Parse(dgvUsers.Rows[0].Cells[9].Value.ToString()), int.Parse(dgvUsers.Rows[0].Cells[2].Value.ToString()), 
+                    int.Parse(dgvUsers.Rows[0].Cells[7].Value.ToString()), int.Parse(dgvUsers.Rows[0].Cells[8].Value.ToString()));
+                dgvBBooks.DataSource = db3.GetBBooksByUserId(userId);
+                lblBooksCount.Text = "تعداد : " + dgvBBooks.Rows.Count;
+                MessageBox.Show("کتاب با موفقیت پس داده شد", "موفق", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+            }
+        }
+
+        private void btnAllBooks_Click(object sender, EventArgs e)
+        {
+            btnAllBooks.BackColor = Color.FromArgb(36, 44, 51);
+            btnNotBackBooks.BackColor = btnNotReadBooks.BackColor = Color.FromArgb(58, 71, 80);
+            dgvBBooks.DataSource = db3.GetBBooksByUserId(userId);
+        }
+
+        private void btnNotBackBooks_Click(object sender, EventArgs e)
+        {
+            btnNotBackBooks.BackColor = Color.FromArgb(36, 44, 51);
+            btnAllBooks.BackColor = btnNotReadBooks.BackColor = Color.FromArgb(58, 71, 80);
+            dgvBBooks.DataSource = db3.GetBBooksByUserId(userId);
+            foreach (DataGridViewRow dr in dgvBBooks.Rows.Cast<DataGridViewRow>().ToList())
+            {
+                PersianCalendar Pdate = new PersianCalendar();
+                string Today = Pdate.GetYear(DateTime.Now) + "/" + Pdate.GetMonth(DateTime.Now) + "/" + Pdate.GetDayOfMonth(DateTime.Now);
+                if (DateTime.Parse(dr.Cells[5].Value.ToString()) >= DateTime.Parse(Today))
+                    dgvBBooks.Rows.Remove(dr);
+            }
+        }
+
+        private void btnNotReadBooks_Click(object sender, EventArgs e)
+        {
+            btnNotReadBooks.BackColor = Color.FromArgb(36, 44, 51);
+            btnNotBackBooks.BackColor =btnAllBooks.BackColor = Color.FromArgb(58, 71, 80);
+            dgvBBooks.DataSource = db3.GetBBooksByUserId(userId);
+            foreach (DataGridViewRow dr in dgvBBooks.Rows.Cast<DataGridViewRow>().ToList())
+            {
+                PersianCalendar Pdate = new PersianCalendar();
+                string Today = Pdate.GetYear(DateTime.Now) + "/" + Pdate.GetMonth(DateTime.Now) + "/" + Pdate.GetDayOfMonth(DateTime.Now);
+                if (!(DateTime.Parse(dr.Cells[4].Value.ToString()) <= DateTime.Parse(Today)) || !(DateTime.Parse(dr.Cells[5].Value.ToString()) >= DateTime.Parse(Today)))
+                    dgvBBooks.Rows.Remove(dr);
+            }
+        }
+    }
+}
