@@ -121,6 +121,7 @@ namespace Library_3._0
                     dgvUsers.Rows[0].Cells[4].Value.ToString(), dgvUsers.Rows[0].Cells[5].Value.ToString(), dgvUsers.Rows[0].Cells[6].Value.ToString(),
                     DateTime.Parse(dgvUsers.Rows[0].Cells[9].Value.ToString()), int.Parse(dgvUsers.Rows[0].Cells[2].Value.ToString()), 
                     int.Parse(dgvUsers.Rows[0].Cells[7].Value.ToString()), int.Parse(dgvUsers.Rows[0].Cells[8].Value.ToString()));
+                dgvUsers.DataSource = db.GetUserById(userId);
                 dgvBBooks.DataSource = db3.GetBBooksByUserId(userId);
                 lblBooksCount.Text = "تعداد : " + dgvBBooks.Rows.Count;
                 MessageBox.Show("کتاب با موفقیت پس داده شد", "موفق", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -144,7 +145,7 @@ namespace Library_3._0
                 PersianCalendar Pdate = new PersianCalendar();
                 string Today = Pdate.GetYear(DateTime.Now) + "/" + Pdate.GetMonth(DateTime.Now) + "/" + Pdate.GetDayOfMonth(DateTime.Now);
                 if (DateTime.Parse(dr.Cells[5].Value.ToString()) >= DateTime.Parse(Today))
-                    dgvBBooks.Rows.Remove(dr);
+                    ((DataRowView)dr.DataBoundItem).Delete();
             }
         }
 
@@ -158,7 +159,7 @@ namespace Library_3._0
                 PersianCalendar Pdate = new PersianCalendar();
                 string Today = Pdate.GetYear(DateTime.Now) + "/" + Pdate.GetMonth(DateTime.Now) + "/" + Pdate.GetDayOfMonth(DateTime.Now);
                 if (!(DateTime.Parse(dr.Cells[4].Value.ToString()) <= DateTime.Parse(Today)) || !(DateTime.Parse(dr.Cells[5].Value.ToString()) >= DateTime.Parse(Today)))
-                    dgvBBooks.Rows.Remove(dr);
+                    ((DataRowView)dr.DataBoundItem).Delete();
             }
         }
     }

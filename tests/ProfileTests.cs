@@ -1,0 +1,122 @@
+using System;
+using System.Data;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Library_3._0.Tests
+{
+    public class ProfileTests : LibraryTest
+    {
+        static string[] BorrowedNames(DataGridView grid)
+        {
+            return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value.ToString()).ToArray();
+        }
+
+        // The Persian date in the form the handlers compute today's.
+        static string Persian(DateTime date)
+        {
+            PersianCalendar calendar = new PersianCalendar();
+            return calendar.GetYear(date) + "/" + calendar.GetMonth(date) + "/" + calendar.GetDayOfMonth(date);
+        }
+
+        [Fact]
+        public void ShowsTheUserAndTheirBorrowedBooks()
+        {
+            Open<ucProfile>("mnuProfile");
+            Assert.Equal("ali", Find<Label>("lblUserName").Text);
+            Assert.Equal("ali@library.local", Find<TextBox>("txtEmail").Text);
+            Assert.Equal("1234", Find<TextBox>("txtConfirmPassword").Text);
+            Assert.Equal(new[] { "برنامه نویسی سی شارپ", "جامعه شناسی" }, BorrowedNames(Find<DataGridView>("dgvBBooks")));
+            Assert.Equal("تعداد : 2", Find<Label>("lblBooksCount").Text);
+            Assert.True(Find<Button>("btnSpecialButton").Visible);
+        }
+
+        [Fact]
+        public void BecomesASpecialMemberAndASpecialMemberSeesTheCongratulation()
+        {
+            Open<ucProfile>("mnuProfile");
+            Find<Button>("btnSpecialButton").PerformClick();
+            Assert.False(Find<Button>("btnSpecialButton").Visible);
+            Assert.Equal(new object[] { 13L, 1L, "ali", "ali@library.local", "1234" }, new UsersRepository().GetUserById(13).Rows[0].ItemArray.Take(5));
+
+            form.Dispose();
+            Open<ucProfile>("mnuProfile");
+            Assert.False(Find<Button>("btnSpecialButton").Visible);
+            Assert.StartsWith("تبریک", Find<Label>("lblSpecialAccount").Text);
+        }
+
+        [Fact]
+        public void EditsTheProfileAndRefusesAnEmptyFieldOrAMismatchedConfirmation()
+        {
+            Open<ucProfile>("mnuProfile");
+            Button save = Find<Button>("btnDoEdit");
+            Find<Button>("btnAllowEdit").PerformClick();
+            Assert.True(save.Visible);
+            Assert.True(Find<TextBox>("txtEmail").Enabled);
+
+            Find<TextBox>("txtEmail").Text = "";
+            Assert.Equal("لطفا همه فیلدها را پر کنید", Message(save.PerformClick));
+            Find<TextBox>("txtEmail").Text = "new@library.local";
+            Find<TextBox>("txtNewPassword").Text = "5678";
+            Assert.Equal("کلمه عبور با تکرار کلمه عبور یکسان نیست", Message(save.PerformClick));
+            Assert.Equal(new object[] { "ali@library.local", "1234" }, new UsersRepository().GetUserById(13).Rows[0].ItemArray.Skip(3).Take(2));
+
+            Find<TextBox>("txtConfirmPassword").Text = "5678";
+            Assert.Equal("حساب کاربری با موفقیت ویرایش شد", Message(save.PerformClick));
+            Assert.Equal(new object[] { "new@library.local", "5678" }, new UsersRepository().GetUserById(13).Rows[0].ItemArray.Skip(3).Take(2));
+        }
+
+        [Fact]
+        public void RefusesToDeleteTheAdminAndAsksAnyOtherUser()
+        {
+            Open<ucProfile>("mnuProfile", 12);
+            Assert.Equal("شما نمیتوانید حساب ادمین را حذف کنید", Message(Find<Button>("btnDeleteAccount").PerformClick));
+            form.Dispose();
+
+            // Closing the question answers no: the user stays.
+            Open<ucProfile>("mnuProfile");
+            Assert.Equal("آیا از حذف حساب کاربری خود مطمعن هستید ؟", Message(Find<Button>("btnDeleteAccount").PerformClick));
+            Assert.Equal(2, new UsersRepository().GetAllUsers().Rows.Count);
+        }
+
+        [Fact]
+        public void ReturnsABookRaisingItsCountAndKeepingTheUserForTheNextAction()
+        {
+            DataGridView borrowed = Open<ucProfile>("mnuProfile").Controls.Find("dgvBBooks", true).Cast<DataGridView>().Single();
+            borrowed.CurrentCell = borrowed.Rows[1].Cells[6];
+            Assert.Equal("کتاب با موفقیت پس داده شد", Message(() =>
+                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(borrowed, new object[] { new DataGridViewCellEventArgs(6, 1) })));
+
+            Assert.Equal(new[] { "برنامه نویسی سی شارپ" }, BorrowedNames(borrowed));
+            Assert.Equal("تعداد : 1", Find<Label>("lblBooksCount").Text);
+            Assert.Equal(new[] { "1" }, new BorrowBooksRepository().GetAllBBooks().Rows.Cast<DataRow>().Select(r => r["ID"].ToString()));
+            DataRow book = new BooksRepository().GetBookById(4).Rows[0];
+            Assert.Equal(new object[] { 4L, 5L, 0L, "جامعه شناسی", "اجتماعی", "رایگان", "", 60L, 3L }, book.ItemArray.Take(9));
+
+            Find<Button>("btnSpecialButton").PerformClick();
+            Assert.Equal(new object[] { 13L, 1L, "ali", "ali@library.local", "1234", "" }, new UsersRepository().GetUserById(13).Rows[0].ItemArray.Take(6));
+        }
+
+        [Fact]
+        public void ListsAllCurrentAndOverdueBorrowedBooksAgainstToday()
+        {
+            IBorrowBooksRepository db = new BorrowBooksRepository();
+            DateTime today = DateTime.Now;
+            db.InsertBBook(12, 1, "ends today", Persian(today.AddDays(-3)), Persian(today));
+            db.InsertBBook(12, 2, "ended yesterday", Persian(today.AddDays(-10)), Persian(today.AddDays(-1)));
+            db.InsertBBook(12, 3, "starts tomorrow", Persian(today.AddDays(1)), Persian(today.AddDays(8)));
+            db.InsertBBook(12, 4, "started today", Persian(today), Persian(today.AddDays(5)));
+            DataGridView borrowed = Open<ucProfile>("mnuProfile", 12).Controls.Find("dgvBBooks", true).Cast<DataGridView>().Single();
+
+            Find<Button>("btnNotReadBooks").PerformClick();
+            Assert.Equal(new[] { "ends today", "started today" }, BorrowedNames(borrowed));
+            Find<Button>("btnNotBackBooks").PerformClick();
+            Assert.Equal(new[] { "ended yesterday" }, BorrowedNames(borrowed));
+            Find<Button>("btnAllBooks").PerformClick();
+            Assert.Equal(4, borrowed.Rows.Count);
+        }
+    }
+}
