@@ -129,5 +129,16 @@ namespace Library_3._0.Tests
             Assert.Equal(Titles()[4], Find<Label>("lblBookName").Text);
             Assert.Equal("قیمت : " + Find<DataGridView>("dgvBooks").Rows[4].Cells[5].Value, Find<Label>("lblAmount").Text);
         }
+
+        [Fact]
+        public void TheHomeSearchOpensTheCatalogueFiltered()
+        {
+            Find<TextBox>("txtHomeSearch").Text = " رایگان";
+            Find<Button>("btnHomeSearch").PerformClick();
+            Assert.Equal(new[] { "تاریخ ایران", "جامعه شناسی", "راه اندازی کسب و کار" }, Titles());
+            Assert.Equal(" رایگان", Find<TextBox>("txtSearch").Text);
+            Assert.True(Find<Control>("btnSearch").Enabled);
+            Assert.Equal(8, Find<ComboBox>("cbExistCollections").Items.Count);
+        }
     }
 }
