@@ -30,9 +30,8 @@ namespace System.Data.OleDb
         public OleDbConnection(string connectionString)
         {
             string path = connectionString.Substring(connectionString.IndexOf("Data Source=") + "Data Source=".Length);
-            bool missing = !File.Exists(path);
             sqlite = new SqliteConnection("Data Source=" + path);
-            if (missing)
+            if (!File.Exists(path))
             {
                 using (StreamReader reader = new StreamReader(typeof(OleDbConnection).Assembly.GetManifestResourceStream("Library_DB.sql")))
                 {

@@ -85,7 +85,8 @@ namespace Library_3._0.Tests
         [Fact]
         public void ReturnsABookRaisingItsCountAndKeepingTheUserForTheNextAction()
         {
-            DataGridView borrowed = Open<ucProfile>("mnuProfile").Controls.Find("dgvBBooks", true).Cast<DataGridView>().Single();
+            Open<ucProfile>("mnuProfile");
+            DataGridView borrowed = Find<DataGridView>("dgvBBooks");
             borrowed.CurrentCell = borrowed.Rows[1].Cells[6];
             Assert.Equal("کتاب با موفقیت پس داده شد", Message(() =>
                 typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(borrowed, new object[] { new DataGridViewCellEventArgs(6, 1) })));
@@ -109,7 +110,8 @@ namespace Library_3._0.Tests
             db.InsertBBook(12, 2, "ended yesterday", Persian(today.AddDays(-10)), Persian(today.AddDays(-1)));
             db.InsertBBook(12, 3, "starts tomorrow", Persian(today.AddDays(1)), Persian(today.AddDays(8)));
             db.InsertBBook(12, 4, "started today", Persian(today), Persian(today.AddDays(5)));
-            DataGridView borrowed = Open<ucProfile>("mnuProfile", 12).Controls.Find("dgvBBooks", true).Cast<DataGridView>().Single();
+            Open<ucProfile>("mnuProfile", 12);
+            DataGridView borrowed = Find<DataGridView>("dgvBBooks");
 
             Find<Button>("btnNotReadBooks").PerformClick();
             Assert.Equal(new[] { "ends today", "started today" }, BorrowedNames(borrowed));
