@@ -70,6 +70,7 @@ namespace Library_3._0
 
         private void btnSpecialButton_Click(object sender, EventArgs e)
         {
+                dgvUsers.DataSource = db.GetUserById(userId);
                 if (db.UpdateUser(userId, dgvUsers.Rows[0].Cells[2].Value.ToString(), dgvUsers.Rows[0].Cells[3].Value.ToString(), dgvUsers.Rows[0].Cells[4].Value.ToString(), dgvUsers.Rows[0].Cells[5].Value.ToString(), 1))
                     CheckSpecialAccount();
         }
@@ -86,7 +87,8 @@ namespace Library_3._0
             {
                 if (txtNewPassword.Text == txtConfirmPassword.Text)
                 {
-                    if (db.UpdateUser(userId, txtUserName.Text, txtEmail.Text,txtConfirmPassword.Text, pcUserImage.ImageLocation, 0))
+                    dgvUsers.DataSource = db.GetUserById(userId);
+                    if (db.UpdateUser(userId, txtUserName.Text, txtEmail.Text,txtConfirmPassword.Text, pcUserImage.ImageLocation, int.Parse(dgvUsers.Rows[0].Cells[1].Value.ToString())))
                         MessageBox.Show("حساب کاربری با موفقیت ویرایش شد", "موفق", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     else
                         MessageBox.Show("ویرایش حساب کاربری با شکست مواجه شد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Hand);

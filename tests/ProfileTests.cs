@@ -35,21 +35,29 @@ namespace Library_3._0.Tests
         }
 
         [Fact]
-        public void BecomesASpecialMemberAndASpecialMemberSeesTheCongratulation()
+        public void BecomesASpecialMemberAndASpecialMemberSeesTheCongratulationAndKeepsItThroughAnEdit()
         {
             Open<ucProfile>("mnuProfile");
             Find<Button>("btnSpecialButton").PerformClick();
             Assert.False(Find<Button>("btnSpecialButton").Visible);
             Assert.Equal(new object[] { 13L, 1L, "ali", "ali@library.local", "1234" }, new UsersRepository().GetUserById(13).Rows[0].ItemArray.Take(5));
+            Find<Button>("btnAllowEdit").PerformClick();
+            Assert.Equal("حساب کاربری با موفقیت ویرایش شد", Message(Find<Button>("btnDoEdit").PerformClick));
+            Assert.Equal(1L, new UsersRepository().GetUserById(13).Rows[0]["isSpecial"]);
 
+            // The seeded admin is special.
             form.Dispose();
-            Open<ucProfile>("mnuProfile");
+            Open<ucProfile>("mnuProfile", 12);
             Assert.False(Find<Button>("btnSpecialButton").Visible);
             Assert.StartsWith("تبریک", Find<Label>("lblSpecialAccount").Text);
+            Find<Button>("btnAllowEdit").PerformClick();
+            Find<TextBox>("txtEmail").Text = "admin2@x.org";
+            Assert.Equal("حساب کاربری با موفقیت ویرایش شد", Message(Find<Button>("btnDoEdit").PerformClick));
+            Assert.Equal(new object[] { 1L, "admin", "admin2@x.org" }, new UsersRepository().GetUserById(12).Rows[0].ItemArray.Skip(1).Take(3));
         }
 
         [Fact]
-        public void EditsTheProfileAndRefusesAnEmptyFieldOrAMismatchedConfirmation()
+        public void EditsTheProfileThatBecomingSpecialKeepsAndRefusesAnEmptyFieldOrAMismatchedConfirmation()
         {
             Open<ucProfile>("mnuProfile");
             Button save = Find<Button>("btnDoEdit");
@@ -59,14 +67,17 @@ namespace Library_3._0.Tests
 
             Find<TextBox>("txtEmail").Text = "";
             Assert.Equal("لطفا همه فیلدها را پر کنید", Message(save.PerformClick));
-            Find<TextBox>("txtEmail").Text = "new@library.local";
+            Find<TextBox>("txtEmail").Text = "ali2@x.org";
             Find<TextBox>("txtNewPassword").Text = "5678";
             Assert.Equal("کلمه عبور با تکرار کلمه عبور یکسان نیست", Message(save.PerformClick));
             Assert.Equal(new object[] { "ali@library.local", "1234" }, new UsersRepository().GetUserById(13).Rows[0].ItemArray.Skip(3).Take(2));
 
             Find<TextBox>("txtConfirmPassword").Text = "5678";
+            Find<TextBox>("txtUserName").Text = "ali2";
+            Find<PictureBox>("pcUserImage").ImageLocation = "ali2.png";
             Assert.Equal("حساب کاربری با موفقیت ویرایش شد", Message(save.PerformClick));
-            Assert.Equal(new object[] { "new@library.local", "5678" }, new UsersRepository().GetUserById(13).Rows[0].ItemArray.Skip(3).Take(2));
+            Find<Button>("btnSpecialButton").PerformClick();
+            Assert.Equal(new object[] { 13L, 1L, "ali2", "ali2@x.org", "5678", "ali2.png" }, new UsersRepository().GetUserById(13).Rows[0].ItemArray.Take(6));
         }
 
         [Fact]
