@@ -15,6 +15,13 @@ namespace Library_3._0.Tests
             return grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells[3].Value.ToString()).ToArray();
         }
 
+        // Presses a borrowed row's return button.
+        static void Return(DataGridView borrowed, int row)
+        {
+            borrowed.CurrentCell = borrowed.Rows[row].Cells[6];
+            typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(borrowed, new object[] { new DataGridViewCellEventArgs(6, row) });
+        }
+
         // The Persian date in the form the handlers compute today's.
         static string Persian(DateTime date)
         {
@@ -83,7 +90,10 @@ namespace Library_3._0.Tests
         [Fact]
         public void RefusesToDeleteTheAdminAndAsksAnyOtherUser()
         {
+            // Returning a book first still leaves the check looking at the admin.
+            new BorrowBooksRepository().InsertBBook(12, 4, "جامعه شناسی", "1405/7/1", "1405/8/1");
             Open<ucProfile>("mnuProfile", 12);
+            Message(() => Return(Find<DataGridView>("dgvBBooks"), 0));
             Assert.Equal("شما نمیتوانید حساب ادمین را حذف کنید", Message(Find<Button>("btnDeleteAccount").PerformClick));
             form.Dispose();
 
@@ -98,9 +108,7 @@ namespace Library_3._0.Tests
         {
             Open<ucProfile>("mnuProfile");
             DataGridView borrowed = Find<DataGridView>("dgvBBooks");
-            borrowed.CurrentCell = borrowed.Rows[1].Cells[6];
-            Assert.Equal("کتاب با موفقیت پس داده شد", Message(() =>
-                typeof(DataGridView).GetMethod("OnCellContentClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(borrowed, new object[] { new DataGridViewCellEventArgs(6, 1) })));
+            Assert.Equal("کتاب با موفقیت پس داده شد", Message(() => Return(borrowed, 1)));
 
             Assert.Equal(new[] { "برنامه نویسی سی شارپ" }, BorrowedNames(borrowed));
             Assert.Equal("تعداد : 1", Find<Label>("lblBooksCount").Text);
