@@ -93,7 +93,7 @@ namespace Library_3._0
             connection.Open();
             try
             {
-                command = new OleDbCommand("Insert into Books ([BookName], [BookCount], [BookCollection], [BookAmount], [BookImage], [isSpecial], [LikeCount], [ScoreCount], [CreateDate]) values (@BookName, @BookCount, @BookCollection, @BookAmount, @BookImage, @isSpecial, @LikeCount, @ScoreCount, '" + CreateDate + "')", connection);
+                command = new OleDbCommand("Insert into Books ([BookName], [BookCount], [BookCollection], [BookAmount], [BookImage], [isSpecial], [LikeCount], [ScoreCount], [CreateDate]) values (@BookName, @BookCount, @BookCollection, @BookAmount, @BookImage, @isSpecial, @LikeCount, @ScoreCount, @CreateDate)", connection);
                 command.Parameters.AddWithValue("@BookName", BookName);
                 command.Parameters.AddWithValue("@BookCount", BookCount);
                 command.Parameters.AddWithValue("@BookCollection", BookCollection);
@@ -102,6 +102,7 @@ namespace Library_3._0
                 command.Parameters.AddWithValue("@isSpecial", isSpecial);
                 command.Parameters.AddWithValue("@LikeCount", LikeCount);
                 command.Parameters.AddWithValue("@ScoreCount", ScoreCount);
+                command.Parameters.AddWithValue("@CreateDate", CreateDate);
                 command.ExecuteNonQuery();
                 return true;
             }
@@ -120,7 +121,7 @@ namespace Library_3._0
             connection.Open();
             try
             {
-                command = new OleDbCommand("Update Books set BookCount=@BookCount, BookName=@BookName, BookCollection=@BookCollection, BookAmount=@BookAmount, BookImage=@BookImage, isSpecial=@isSpecial, LikeCount=@LikeCount, ScoreCount=@ScoreCount, CreateDate='" + CreateDate + "' Where ID = " + bookId, connection);
+                command = new OleDbCommand("Update Books set BookCount=@BookCount, BookName=@BookName, BookCollection=@BookCollection, BookAmount=@BookAmount, BookImage=@BookImage, isSpecial=@isSpecial, LikeCount=@LikeCount, ScoreCount=@ScoreCount, CreateDate=@CreateDate Where ID = " + bookId, connection);
                 command.Parameters.AddWithValue("@BookCount", BookCount);
                 command.Parameters.AddWithValue("@BookName", BookName);
                 command.Parameters.AddWithValue("@BookCollection", BookCollection);
@@ -129,6 +130,7 @@ namespace Library_3._0
                 command.Parameters.AddWithValue("@isSpecial", isSpecial);
                 command.Parameters.AddWithValue("@LikeCount", LikeCount);
                 command.Parameters.AddWithValue("@ScoreCount", ScoreCount);
+                command.Parameters.AddWithValue("@CreateDate", CreateDate);
                 command.ExecuteNonQuery();
                 return true;
             }

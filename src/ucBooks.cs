@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Library_3._0
@@ -78,6 +79,12 @@ namespace Library_3._0
         {
             // The lists and the panel are rebuilt from scratch on every page change, so slot j
             // always equals its list index.
+            // Clear does not dispose what it removes, so the old slots and the fonts made for them
+            // are disposed first.
+            while (itemsPanel.Controls.Count > 0)
+                itemsPanel.Controls[0].Dispose();
+            foreach (Control control in names.Concat<Control>(amount).Concat(buttons))
+                control.Font.Dispose();
             div.Clear();
             images.Clear();
             names.Clear();
@@ -193,10 +200,10 @@ namespace Library_3._0
             if (pageNumber == 1)
             {
                 btnScrollUp.Enabled = false;
-                btnScrollDown.Enabled = true;
+                btnScrollDown.Enabled = dgvBooks.Rows.Count - 1 > 3;
             }
 
-            else if (pageNumber * 3 > dgvBooks.Rows.Count - 1)
+            else if (pageNumber * 3 >= dgvBooks.Rows.Count - 1)
             {
                 btnScrollUp.Enabled = true;
                 btnScrollDown.Enabled = false;

@@ -105,6 +105,7 @@ namespace Library_3._0
             OpenFileDialog ofd = new OpenFileDialog();
             if (ofd.ShowDialog() == System.Windows.Forms.DialogResult.OK)
                 pcUserImage.ImageLocation = ofd.FileName;
+            ofd.Dispose();
         }
 
         private void ucProfile_Load(object sender, EventArgs e)
@@ -146,9 +147,16 @@ namespace Library_3._0
             {
                 PersianCalendar Pdate = new PersianCalendar();
                 string Today = Pdate.GetYear(DateTime.Now) + "/" + Pdate.GetMonth(DateTime.Now) + "/" + Pdate.GetDayOfMonth(DateTime.Now);
-                if (DateTime.Parse(dr.Cells[5].Value.ToString()) >= DateTime.Parse(Today))
+                if (ParsePersianDate(dr.Cells[5].Value.ToString()) >= ParsePersianDate(Today))
                     ((DataRowView)dr.DataBoundItem).Delete();
             }
+        }
+
+        // Borrow dates and Today are Persian year/month/day, so they are read with the Persian calendar.
+        private DateTime ParsePersianDate(string date)
+        {
+            string[] parts = date.Split('/');
+            return new PersianCalendar().ToDateTime(int.Parse(parts[0]), int.Parse(parts[1]), int.Parse(parts[2]), 0, 0, 0, 0);
         }
 
         private void btnNotReadBooks_Click(object sender, EventArgs e)
@@ -160,7 +168,7 @@ namespace Library_3._0
             {
                 PersianCalendar Pdate = new PersianCalendar();
                 string Today = Pdate.GetYear(DateTime.Now) + "/" + Pdate.GetMonth(DateTime.Now) + "/" + Pdate.GetDayOfMonth(DateTime.Now);
-                if (!(DateTime.Parse(dr.Cells[4].Value.ToString()) <= DateTime.Parse(Today)) || !(DateTime.Parse(dr.Cells[5].Value.ToString()) >= DateTime.Parse(Today)))
+                if (!(ParsePersianDate(dr.Cells[4].Value.ToString()) <= ParsePersianDate(Today)) || !(ParsePersianDate(dr.Cells[5].Value.ToString()) >= ParsePersianDate(Today)))
                     ((DataRowView)dr.DataBoundItem).Delete();
             }
         }

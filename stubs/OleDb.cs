@@ -8,7 +8,7 @@ using Mono.Data.Sqlite;
 namespace System.Data.OleDb
 {
     // Jet orders a Date/Time column by date: Books.CreateDate is declared with this collation so
-    // ORDER BY compares its text by DateTime.Parse, whatever form InsertBook and UpdateBook wrote.
+    // ORDER BY compares its text (the seed's and a DateTime parameter's ISO form) by DateTime.Parse.
     [SqliteFunction(Name = "JETDATE", FuncType = FunctionType.Collation)]
     public class JetDateCollation : SqliteFunction
     {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.IO;
 using System.Reflection;
 using System.Windows.Forms;
@@ -12,6 +13,7 @@ namespace Library_3._0.Tests
     public abstract class LibraryTest : IDisposable
     {
         protected Form1 form;
+        CultureInfo culture = CultureInfo.CurrentCulture;
 
         protected LibraryTest()
         {
@@ -63,6 +65,7 @@ namespace Library_3._0.Tests
 
         public void Dispose()
         {
+            CultureInfo.CurrentCulture = culture;
             if (form != null)
                 form.Dispose();
         }

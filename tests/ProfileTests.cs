@@ -106,6 +106,8 @@ namespace Library_3._0.Tests
         [Fact]
         public void ReturnsABookRaisingItsCountAndKeepingTheUserForTheNextAction()
         {
+            // A day-first culture writes the book's date back in a form that reads the same anywhere.
+            CultureInfo.CurrentCulture = new CultureInfo("fa-IR");
             Open<ucProfile>("mnuProfile");
             DataGridView borrowed = Find<DataGridView>("dgvBBooks");
             Assert.Equal("کتاب با موفقیت پس داده شد", Message(() => Return(borrowed, 1)));
@@ -115,6 +117,7 @@ namespace Library_3._0.Tests
             Assert.Equal(new[] { "1" }, new BorrowBooksRepository().GetAllBBooks().Rows.Cast<DataRow>().Select(r => r["ID"].ToString()));
             DataRow book = new BooksRepository().GetBookById(4).Rows[0];
             Assert.Equal(new object[] { 4L, 5L, 0L, "جامعه شناسی", "اجتماعی", "رایگان", "", 60L, 3L }, book.ItemArray.Take(9));
+            Assert.Equal(new DateTime(2015, 7, 15), DateTime.Parse(book["CreateDate"].ToString(), CultureInfo.InvariantCulture));
 
             Find<Button>("btnSpecialButton").PerformClick();
             Assert.Equal(new object[] { 13L, 1L, "ali", "ali@library.local", "1234", "" }, new UsersRepository().GetUserById(13).Rows[0].ItemArray.Take(6));
@@ -129,15 +132,16 @@ namespace Library_3._0.Tests
             db.InsertBBook(12, 2, "ended yesterday", Persian(today.AddDays(-10)), Persian(today.AddDays(-1)));
             db.InsertBBook(12, 3, "starts tomorrow", Persian(today.AddDays(1)), Persian(today.AddDays(8)));
             db.InsertBBook(12, 4, "started today", Persian(today), Persian(today.AddDays(5)));
+            db.InsertBBook(12, 5, "ended on a day Gregorian months lack", "1405/1/31", "1405/2/31");
             Open<ucProfile>("mnuProfile", 12);
             DataGridView borrowed = Find<DataGridView>("dgvBBooks");
 
             Find<Button>("btnNotReadBooks").PerformClick();
             Assert.Equal(new[] { "ends today", "started today" }, BorrowedNames(borrowed));
             Find<Button>("btnNotBackBooks").PerformClick();
-            Assert.Equal(new[] { "ended yesterday" }, BorrowedNames(borrowed));
+            Assert.Equal(new[] { "ended yesterday", "ended on a day Gregorian months lack" }, BorrowedNames(borrowed));
             Find<Button>("btnAllBooks").PerformClick();
-            Assert.Equal(4, borrowed.Rows.Count);
+            Assert.Equal(5, borrowed.Rows.Count);
         }
     }
 }

@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Globalization;
 using System.Linq;
 using Xunit;
 
@@ -17,16 +18,18 @@ namespace Library_3._0.Tests
         public void BooksInsertUpdateCountAndDelete()
         {
             IBooksRepository db = new BooksRepository();
+            // A day-first culture still stores dates that read the same anywhere.
+            CultureInfo.CurrentCulture = new CultureInfo("fa-IR");
             Assert.True(db.InsertBook(4, "کتاب تازه", "هنری", "30000", "a.png", new DateTime(2025, 2, 3), 1, 5, 6));
             DataRow book = db.GetBooksByFilter("کتاب تازه").Rows[0];
             int id = int.Parse(book["ID"].ToString());
             Assert.Equal(new[] { "4", "1", "کتاب تازه", "هنری", "30000", "a.png", "5", "6" }, book.ItemArray.Skip(1).Take(8).Select(v => v.ToString()));
-            Assert.Equal(new DateTime(2025, 2, 3), DateTime.Parse(book["CreateDate"].ToString()));
+            Assert.Equal(new DateTime(2025, 2, 3), DateTime.Parse(book["CreateDate"].ToString(), CultureInfo.InvariantCulture));
 
             Assert.True(db.UpdateBook(id, 7, "کتاب دیگر", "پزشکی", "رایگان", "b.png", new DateTime(2020, 1, 1)));
             book = db.GetBookById(id).Rows[0];
             Assert.Equal(new[] { "7", "0", "کتاب دیگر", "پزشکی", "رایگان", "b.png", "0", "0" }, book.ItemArray.Skip(1).Take(8).Select(v => v.ToString()));
-            Assert.Equal(new DateTime(2020, 1, 1), DateTime.Parse(book["CreateDate"].ToString()));
+            Assert.Equal(new DateTime(2020, 1, 1), DateTime.Parse(book["CreateDate"].ToString(), CultureInfo.InvariantCulture));
 
             Assert.True(db.UpdateCountBooks(id, 9));
             Assert.Equal("9", db.GetBookById(id).Rows[0]["BookCount"].ToString());
@@ -51,7 +54,7 @@ namespace Library_3._0.Tests
         public void NewestFirstOrdersByDateWhateverFormTheDateWasWrittenIn()
         {
             IBooksRepository db = new BooksRepository();
-            // The seed rows hold ISO dates; InsertBook and UpdateBook write the current culture's form.
+            // The seed rows hold ISO text; InsertBook and UpdateBook hand SQLite a DateTime parameter.
             db.InsertBook(1, "جدیدترین", "هنری", "رایگان", "", new DateTime(2030, 1, 1));
             db.InsertBook(1, "قدیمی ترین", "هنری", "رایگان", "", new DateTime(1990, 5, 5));
             db.UpdateBook(2, 5, "تاریخ ایران", "فرهنگی", "رایگان", "", new DateTime(2026, 12, 1));
