@@ -41,11 +41,11 @@ namespace Library_3._0
             this.label17 = new System.Windows.Forms.Label();
             this.dgvBBooks = new System.Windows.Forms.DataGridView();
             this.ID = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column1 = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.Column2 = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.UserID = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.BookID = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.BookName = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.LikeCount = new System.Windows.Forms.DataGridViewTextBoxColumn();
-            this.ScoreCount = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.StartDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
+            this.EndDate = new System.Windows.Forms.DataGridViewTextBoxColumn();
             this.ReverseBorrow = new System.Windows.Forms.DataGridViewButtonColumn();
             this.pcUserImage = new System.Windows.Forms.PictureBox();
             this.lblUserName = new System.Windows.Forms.Label();
@@ -319,11 +319,11 @@ namespace Library_3._0
             this.dgvBBooks.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.DisableResizing;
             this.dgvBBooks.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.ID,
-            this.Column1,
-            this.Column2,
+            this.UserID,
+            this.BookID,
             this.BookName,
-            this.LikeCount,
-            this.ScoreCount,
+            this.StartDate,
+            this.EndDate,
             this.ReverseBorrow});
             this.dgvBBooks.Location = new System.Drawing.Point(59, 450);
             this.dgvBBooks.Name = "dgvBBooks";
@@ -342,21 +342,21 @@ namespace Library_3._0
             this.ID.ReadOnly = true;
             this.ID.Visible = false;
             // 
-            // Column1
+            // UserID
             // 
-            this.Column1.DataPropertyName = "UserID";
-            this.Column1.HeaderText = "Column1";
-            this.Column1.Name = "Column1";
-            this.Column1.ReadOnly = true;
-            this.Column1.Visible = false;
+            this.UserID.DataPropertyName = "UserID";
+            this.UserID.HeaderText = "Column1";
+            this.UserID.Name = "UserID";
+            this.UserID.ReadOnly = true;
+            this.UserID.Visible = false;
             // 
-            // Column2
+            // BookID
             // 
-            this.Column2.DataPropertyName = "BookID";
-            this.Column2.HeaderText = "Column2";
-            this.Column2.Name = "Column2";
-            this.Column2.ReadOnly = true;
-            this.Column2.Visible = false;
+            this.BookID.DataPropertyName = "BookID";
+            this.BookID.HeaderText = "Column2";
+            this.BookID.Name = "BookID";
+            this.BookID.ReadOnly = true;
+            this.BookID.Visible = false;
             // 
             // BookName
             // 
@@ -365,21 +365,21 @@ namespace Library_3._0
             this.BookName.Name = "BookName";
             this.BookName.ReadOnly = true;
             // 
-            // LikeCount
+            // StartDate
             // 
-            this.LikeCount.DataPropertyName = "StartDate";
-            this.LikeCount.HeaderText = "تاریخ شروع امانت";
-            this.LikeCount.Name = "LikeCount";
-            this.LikeCount.ReadOnly = true;
-            this.LikeCount.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.LikeCount.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
+            this.StartDate.DataPropertyName = "StartDate";
+            this.StartDate.HeaderText = "تاریخ شروع امانت";
+            this.StartDate.Name = "StartDate";
+            this.StartDate.ReadOnly = true;
+            this.StartDate.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.StartDate.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
             // 
-            // ScoreCount
+            // EndDate
             // 
-            this.ScoreCount.DataPropertyName = "EndDate";
-            this.ScoreCount.HeaderText = "تاریخ پایان امانت";
-            this.ScoreCount.Name = "ScoreCount";
-            this.ScoreCount.ReadOnly = true;
+            this.EndDate.DataPropertyName = "EndDate";
+            this.EndDate.HeaderText = "تاریخ پایان امانت";
+            this.EndDate.Name = "EndDate";
+            this.EndDate.ReadOnly = true;
             // 
             // ReverseBorrow
             // 
@@ -622,11 +622,11 @@ namespace Library_3._0
         private System.Windows.Forms.DataGridView dgvUsers;
         private System.Windows.Forms.Button btnEditUserImage;
         private System.Windows.Forms.DataGridViewTextBoxColumn ID;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column1;
-        private System.Windows.Forms.DataGridViewTextBoxColumn Column2;
+        private System.Windows.Forms.DataGridViewTextBoxColumn UserID;
+        private System.Windows.Forms.DataGridViewTextBoxColumn BookID;
         private System.Windows.Forms.DataGridViewTextBoxColumn BookName;
-        private System.Windows.Forms.DataGridViewTextBoxColumn LikeCount;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ScoreCount;
+        private System.Windows.Forms.DataGridViewTextBoxColumn StartDate;
+        private System.Windows.Forms.DataGridViewTextBoxColumn EndDate;
         private System.Windows.Forms.DataGridViewButtonColumn ReverseBorrow;
     }
 }
