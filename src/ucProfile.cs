@@ -11,9 +11,9 @@ namespace Library_3._0
 {
     public partial class ucProfile : UserControl
     {
-        IUsersRepository db = new UsersRepository();
-        IBooksRepository db2 = new BooksRepository();
-        IBorrowBooksRepository db3 = new BorrowBooksRepository();
+        IUsersRepository usersDb = new UsersRepository();
+        IBooksRepository booksDb = new BooksRepository();
+        IBorrowBooksRepository borrowBooksDb = new BorrowBooksRepository();
         public ucProfile()
         {
             InitializeComponent();
@@ -30,9 +30,9 @@ namespace Library_3._0
         {
             if(userId != 0)
             {
-                dgvUsers.DataSource = db.GetUserById(userId);
+                dgvUsers.DataSource = usersDb.GetUserById(userId);
                 dgvBBooks.AutoGenerateColumns = false;
-                dgvBBooks.DataSource = db3.GetBBooksByUserId(userId);
+                dgvBBooks.DataSource = borrowBooksDb.GetBBooksByUserId(userId);
                 txtUserName.Text = lblUserName.Text = dgvUsers.Rows[0].Cells[2].Value.ToString();
                 pcUserImage.ImageLocation = dgvUsers.Rows[0].Cells[5].Value.ToString();
                 txtEmail.Text = dgvUsers.Rows[0].Cells[3].Value.ToString();
@@ -55,7 +55,7 @@ namespace Library_3._0
             {
                 if (MessageBox.Show("آیا از حذف حساب کاربری خود مطمعن هستید ؟", "اخطار", MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation) == DialogResult.Yes)
                 {
-                    if (db.DeleteUser(userId))
+                    if (usersDb.DeleteUser(userId))
                     {
                         MessageBox.Show("حساب کاربری شما با موفقیت حذف شد", "موفق", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                         Application.Restart();
@@ -70,8 +70,8 @@ namespace Library_3._0
 
         private void btnSpecialButton_Click(object sender, EventArgs e)
         {
-                dgvUsers.DataSource = db.GetUserById(userId);
-                if (db.UpdateUser(userId, dgvUsers.Rows[0].Cells[2].Value.ToString(), dgvUsers.Rows[0].Cells[3].Value.ToString(), dgvUsers.Rows[0].Cells[4].Value.ToString(), dgvUsers.Rows[0].Cells[5].Value.ToString(), 1))
+                dgvUsers.DataSource = usersDb.GetUserById(userId);
+                if (usersDb.UpdateUser(userId, dgvUsers.Rows[0].Cells[2].Value.ToString(), dgvUsers.Rows[0].Cells[3].Value.ToString(), dgvUsers.Rows[0].Cells[4].Value.ToString(), dgvUsers.Rows[0].Cells[5].Value.ToString(), 1))
                     CheckSpecialAccount();
         }
         private void CheckSpecialAccount()
@@ -87,8 +87,8 @@ namespace Library_3._0
             {
                 if (txtNewPassword.Text == txtConfirmPassword.Text)
                 {
-                    dgvUsers.DataSource = db.GetUserById(userId);
-                    if (db.UpdateUser(userId, txtUserName.Text, txtEmail.Text,txtConfirmPassword.Text, pcUserImage.ImageLocation, int.Parse(dgvUsers.Rows[0].Cells[1].Value.ToString())))
+                    dgvUsers.DataSource = usersDb.GetUserById(userId);
+                    if (usersDb.UpdateUser(userId, txtUserName.Text, txtEmail.Text,txtConfirmPassword.Text, pcUserImage.ImageLocation, int.Parse(dgvUsers.Rows[0].Cells[1].Value.ToString())))
                         MessageBox.Show("حساب کاربری با موفقیت ویرایش شد", "موفق", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     else
                         MessageBox.Show("ویرایش حساب کاربری با شکست مواجه شد", "خطا", MessageBoxButtons.OK, MessageBoxIcon.Hand);
@@ -118,14 +118,14 @@ namespace Library_3._0
             if (e.ColumnIndex == 6)
             {
                 int bookId = int.Parse(dgvBBooks.CurrentRow.Cells[2].Value.ToString());
-                db3.DeleteBBook(int.Parse(dgvBBooks.CurrentRow.Cells[0].Value.ToString()));
-                dgvUsers.DataSource = db2.GetBookById(bookId);
-                db2.UpdateBook(bookId, int.Parse(dgvUsers.Rows[0].Cells[1].Value.ToString())+1, dgvUsers.Rows[0].Cells[3].Value.ToString(),
+                borrowBooksDb.DeleteBBook(int.Parse(dgvBBooks.CurrentRow.Cells[0].Value.ToString()));
+                dgvUsers.DataSource = booksDb.GetBookById(bookId);
+                booksDb.UpdateBook(bookId, int.Parse(dgvUsers.Rows[0].Cells[1].Value.ToString())+1, dgvUsers.Rows[0].Cells[3].Value.ToString(),
                     dgvUsers.Rows[0].Cells[4].Value.ToString(), dgvUsers.Rows[0].Cells[5].Value.ToString(), dgvUsers.Rows[0].Cells[6].Value.ToString(),
                     DateTime.Parse(dgvUsers.Rows[0].Cells[9].Value.ToString()), int.Parse(dgvUsers.Rows[0].Cells[2].Value.ToString()), 
                     int.Parse(dgvUsers.Rows[0].Cells[7].Value.ToString()), int.Parse(dgvUsers.Rows[0].Cells[8].Value.ToString()));
-                dgvUsers.DataSource = db.GetUserById(userId);
-                dgvBBooks.DataSource = db3.GetBBooksByUserId(userId);
+                dgvUsers.DataSource = usersDb.GetUserById(userId);
+                dgvBBooks.DataSource = borrowBooksDb.GetBBooksByUserId(userId);
                 lblBooksCount.Text = "تعداد : " + dgvBBooks.Rows.Count;
                 MessageBox.Show("کتاب با موفقیت پس داده شد", "موفق", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
             }
@@ -135,14 +135,14 @@ namespace Library_3._0
         {
             btnAllBooks.BackColor = Color.FromArgb(36, 44, 51);
             btnNotBackBooks.BackColor = btnNotReadBooks.BackColor = Color.FromArgb(58, 71, 80);
-            dgvBBooks.DataSource = db3.GetBBooksByUserId(userId);
+            dgvBBooks.DataSource = borrowBooksDb.GetBBooksByUserId(userId);
         }
 
         private void btnNotBackBooks_Click(object sender, EventArgs e)
         {
             btnNotBackBooks.BackColor = Color.FromArgb(36, 44, 51);
             btnAllBooks.BackColor = btnNotReadBooks.BackColor = Color.FromArgb(58, 71, 80);
-            dgvBBooks.DataSource = db3.GetBBooksByUserId(userId);
+            dgvBBooks.DataSource = borrowBooksDb.GetBBooksByUserId(userId);
             foreach (DataGridViewRow dr in dgvBBooks.Rows.Cast<DataGridViewRow>().ToList())
             {
                 PersianCalendar Pdate = new PersianCalendar();
@@ -163,7 +163,7 @@ namespace Library_3._0
         {
             btnNotReadBooks.BackColor = Color.FromArgb(36, 44, 51);
             btnNotBackBooks.BackColor =btnAllBooks.BackColor = Color.FromArgb(58, 71, 80);
-            dgvBBooks.DataSource = db3.GetBBooksByUserId(userId);
+            dgvBBooks.DataSource = borrowBooksDb.GetBBooksByUserId(userId);
             foreach (DataGridViewRow dr in dgvBBooks.Rows.Cast<DataGridViewRow>().ToList())
             {
                 PersianCalendar Pdate = new PersianCalendar();
