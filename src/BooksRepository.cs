@@ -174,7 +174,7 @@ namespace Library_3._0
         // نمایش کتاب های ویژه
         public DataTable GetBooksBySpecialBooksFilter()
         {
-            adapter = new OleDbDataAdapter("Select * from Books where isSpecial = " + 1, connection);
+            adapter = new OleDbDataAdapter("Select * from Books where isSpecial = 1", connection);
             data = new DataTable();
             adapter.Fill(data);
             return data;

@@ -182,12 +182,11 @@ namespace Library_3._0
             // The button's Text ends in its slot digit j, and Button.ToString() ends with the
             // Text, so the last character is j. This only works while slots stay 0 to 2, which are
             // single digits.
-            char c = sender.ToString().ToCharArray()[sender.ToString().Length - 1];
+            char c = sender.ToString()[sender.ToString().Length - 1];
 
-            // (3 * pageNumber - 1) + j - 2 reduces to 3 * (pageNumber - 1) + j, the same row
-            // ShowBooks used for that slot. For example, page 2 and slot 1 give 5 + 1 - 2 = 4.
-            // Cell 0 of that row is parsed as the book id.
-            int id = int.Parse(dgvBooks.Rows[(3 * pageNumber - 1) + int.Parse(c.ToString()) - 2].Cells[0].Value.ToString());
+            // 3 * (pageNumber - 1) + j is the same row ShowBooks used for that slot. Cell 0 of
+            // that row is parsed as the book id.
+            int id = int.Parse(dgvBooks.Rows[3 * (pageNumber - 1) + int.Parse(c.ToString())].Cells[0].Value.ToString());
             this.Visible = false;
             Form1.BookPage.bookId = id;
             Form1.BookPage.Visible = true;
